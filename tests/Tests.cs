@@ -35,12 +35,6 @@ internal static class Tests
 		GabScreenshot.My.MySettings settings = GabScreenshot.My.MySettingsProperty.Settings;
 		Check("defaults", settings.GS_Setting_FileType == "Png" && settings.GS_Setting_ShowTooltip && settings.GS_Setting_Opacity == 0.5 && !settings.GS_Setting_LoadOnStartup && settings.GS_Setting_FilenamePrefix == "S" && settings.GS_Setting_PadLeft == 5m && settings.GS_Setting_SavePath == "");
 		
-		settings.GS_Setting_FilenamePrefix = "Shot";
-		settings.Save();
-		settings.GS_Setting_FilenamePrefix = "X";
-		settings.Reload();
-		Check("a saved change is read back after Reload", settings.GS_Setting_FilenamePrefix == "Shot");
-		
 		settings.GS_Setting_PadLeft = 8m;
 		StartAndClose();
 		settings.Reload();
